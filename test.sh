@@ -4,7 +4,7 @@ cd "$(dirname "$0")"
 setsid bash start.sh > /tmp/encuesta-site.log 2>&1 &
 site=$!
 url=http://localhost:8080
-for i in $(seq 450); do curl -sf $url/Survey.aspx -o /dev/null || { kill -0 $site && sleep 2; } || break; done
+for i in $(seq 450); do curl -sf $url/Survey.aspx -o /dev/null && break; kill -0 $site || break; sleep 2; done
 passed=0; failed=0
 check()
 {
