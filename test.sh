@@ -24,6 +24,7 @@ check "Survey.aspx opens blue" 'bodyform" style="background-color:blue'
 post Survey.aspx -d __EVENTTARGET=ddl_genero -d ddl_genero=mujer
 check "choosing Mujer turns it #bd167c" 'bodyform" style="background-color:#bd167c'
 post Survey.aspx -d ddl_genero=mujer -d Button5=5
+check "a vote for Mujer keeps it #bd167c" 'bodyform" style="background-color:#bd167c'
 post Survey.aspx -d ddl_genero=mujer -d Button7=7
 post Survey.aspx -d ddl_genero=hombre -d Button2=2
 post Survey.aspx -d ddl_genero=hombre -d Button3=3

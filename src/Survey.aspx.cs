@@ -11,7 +11,8 @@ namespace Web_CargosAutomaticos
         cls_metodos obj_metodos = new cls_metodos();
         protected void Page_Load(object sender, EventArgs e)
         {
-            bodyform.Style.Add("background-color", "blue");
+            if (!IsPostBack)
+                bodyform.Style.Add("background-color", "blue");
         }
 
         protected void ddl_genero_SelectedIndexChanged(object sender, EventArgs e)
