@@ -31,6 +31,7 @@ post Survey.aspx -d ddl_genero=hombre -d Button3=3
 page=$(curl -s $url/Resultado.aspx)
 check "votes stored, each gender's average shown" 'lbl_hombre">2.5000<.*lbl_mujer">6.0000<'
 post Resultado.aspx -d btnlimpiar=Limpiar
+check "Limpiar empties the results at once" 'lbl_hombre"><.*lbl_mujer"><'
 post Resultado.aspx -d btn_actualizar=Actualizar
 check "Limpiar, then Actualizar, shows empty results" 'lbl_hombre"><.*lbl_mujer"><'
 service mariadb stop > /dev/null

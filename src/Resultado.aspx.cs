@@ -20,6 +20,7 @@ namespace Web_CargosAutomaticos
             try
             {
                 obj_metodos.cliente_modifica("2", "", "");
+                actualizar();
             }catch(Exception ex)
             {
                 lbl_error.Text = ex.Message;
